@@ -24,7 +24,7 @@ namespace recmodstk_.tests
         }
 
         /// <summary>
-        /// Opens a request whose session holds the given entries.
+        /// Opens a request whose session holds the given entry.
         /// </summary>
         private static void OpenRequest(string sKey, object oValue)
         {

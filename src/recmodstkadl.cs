@@ -344,15 +344,15 @@ namespace recmodstk_
         #region Method : GetContextValue
 
         /// <summary>
-        /// Returns boxed true for every context name, whereas the GetContextValue_* hooks below
-        /// return null.
+        /// Returns null, as the GetContextValue_* hooks below do: no value is supplied for the
+        /// context name.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
 
-                return true;
+                return null;
             }
             catch (Exception exx)
             {

@@ -327,9 +327,9 @@ namespace recmodstk_
         {
             try
             {
-                // Returns a boxed bool true for every context name, never null. This differs from
-                // GetContextValue_Start and GetContextValue_End, which return null.
-                return true;
+                // Returns null for every context name: no value is supplied, as in
+                // GetContextValue_Start and GetContextValue_End.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1794,7 +1794,7 @@ namespace recmodstk_
         {
             try
             {
-                // Returns null, unlike the IILBO GetContextValue, which returns true.
+                // Returns null, as the IILBO GetContextValue does.
                 return null;
             }
             catch (Exception ex)

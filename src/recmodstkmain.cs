@@ -287,8 +287,8 @@ namespace recmodstk_
             try
             {
 
-                // The result is the boolean true returned as an object, whatever the context name.
-                return true;
+                // The result is null, no value, whatever the context name.
+                return null;
             }
             catch (Exception ex)
             {

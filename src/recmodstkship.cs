@@ -252,10 +252,10 @@ namespace recmodstk_
         {
             try
             {
-                // Returns the boxed value true for every context name, whatever name is asked for.
-                // This is unlike GetContextValue_Start, GetContextValue_End and
-                // GetContextValue_ErrHdlr, which return null.
-                return true;
+                // Returns null for every context name, whatever name is asked for: no value is
+                // supplied, as in GetContextValue_Start, GetContextValue_End and
+                // GetContextValue_ErrHdlr.
+                return null;
 
             }
             catch (Exception oException)

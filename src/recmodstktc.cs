@@ -254,10 +254,9 @@ namespace recmodstk_
 		//BO: Do not remove/add or modify the following statements 
                 try
                 {
-			// The pass-through returns boxed true, not null. The
-			// GetContextValue_Start/_End/_ErrHdlr hooks below return null instead, so a caller
-			// must not treat the two results alike.
-			return true;
+			// The pass-through returns null, no value, as the
+			// GetContextValue_Start/_End/_ErrHdlr hooks below do.
+			return null;
                 }
                 catch (Exception ex)
                 {

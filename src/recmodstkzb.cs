@@ -224,15 +224,14 @@ namespace recmodstk_
             }
         }
         /// <summary>
-        /// Returns a boxed true for every context name, where the GetContextValue_* callouts return
-        /// null.
+        /// Returns null for every context name, as the GetContextValue_* callouts do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                // The value is true whatever the name, including a null or empty one.
-                return true;
+                // The value is null whatever the name, including a null or empty one.
+                return null;
             }
             catch (Exception ex)
             {

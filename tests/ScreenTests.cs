@@ -63,13 +63,13 @@ namespace recmodstk_.tests
 
         [Theory]
         [MemberData(nameof(Screens))]
-        public void ContextValueIsTrue(string sScreen)
+        public void ContextValueIsNotSupplied(string sScreen)
         {
             var context = (IContext)Create(sScreen);
 
-            Assert.Equal(true, context.GetContextValue("name"));
+            Assert.Null(context.GetContextValue("name"));
             context.SetContextValue("name", "value");
-            Assert.Equal(true, context.GetContextValue("name"));
+            Assert.Null(context.GetContextValue("name"));
         }
 
         [Theory]

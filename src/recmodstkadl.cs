@@ -104,8 +104,7 @@ namespace recmodstk_
             {               
                 // The message includes the whole OuterXml of the screen node, so it can be as long
                 // as the screen data.
-                string[] sInfo = new string[] { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0010", exx.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -149,8 +148,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-               string[] sInfo = new string[] { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0009", exx.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -172,8 +170,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0006", exx.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -267,8 +264,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0016", exx.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -288,8 +284,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml , "\" )" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0017", exx.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1488,8 +1483,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0010", exx.Message);
+                FillMessageObject("recmodstkadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1503,8 +1497,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0010", exx.Message);
+                FillMessageObject("recmodstkadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1523,8 +1516,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {               
-                string[] sInfo = new string[] { "recmodstkadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0010", exx.Message);
+                FillMessageObject("recmodstkadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1538,8 +1530,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {               
-                string[] sInfo = new string[] { "recmodstkadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0010", exx.Message);
+                FillMessageObject("recmodstkadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1556,8 +1547,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0010", exx.Message);
+                FillMessageObject("recmodstkadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1571,8 +1561,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0010", exx.Message);
+                FillMessageObject("recmodstkadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1589,8 +1578,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {               
-                string[] sInfo = new string[] { "recmodstkadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0010", exx.Message);
+                FillMessageObject("recmodstkadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1604,8 +1592,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {               
-                string[] sInfo = new string[] { "recmodstkadl : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0010", exx.Message);
+                FillMessageObject("recmodstkadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2193,8 +2180,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0016", exx.Message);
+                FillMessageObject("recmodstkadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2208,8 +2194,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0016", exx.Message);
+                FillMessageObject("recmodstkadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2226,8 +2211,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0016", exx.Message);
+                FillMessageObject("recmodstkadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2241,8 +2225,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0016", exx.Message);
+                FillMessageObject("recmodstkadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2259,8 +2242,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0016", exx.Message);
+                FillMessageObject("recmodstkadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2274,8 +2256,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0016", exx.Message);
+                FillMessageObject("recmodstkadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2296,8 +2277,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0017", exx.Message);
+                FillMessageObject("recmodstkadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2314,8 +2294,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0017", exx.Message);
+                FillMessageObject("recmodstkadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2332,8 +2311,7 @@ namespace recmodstk_
             }
             catch (Exception exx)
             {
-                string[] sInfo = new string[] { "recmodstkadl : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(string.Concat(sInfo), "ILBO0017", exx.Message);
+                FillMessageObject("recmodstkadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -2222,7 +2222,7 @@ namespace recmodstk_
                 // If the key is missing, the cast yields null and GetMessageObject fails. If the
                 // entry holds another type, the cast throws. Every one of these cases lands in the
                 // empty catch below, and the message is dropped with no trace anywhere.
-                ISessionManager ISManager = ((ISessionManager)HttpContext.Current.Session["SessionManager"]);
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg = ISManager.GetMessageObject();
                 // Arguments go in as code, text, method context, an empty fourth value and the
                 // string "5". Every message this class logs passes through here, so all entries

@@ -2155,13 +2155,10 @@ namespace recmodstk_
             {
                 // The message id, text and method label go to AddMessage in that order. The
                 // trailing "5" is passed on as it stands.
-                HttpContext currentContext;
-                // Current HTTP Context
-                currentContext = HttpContext.Current;
                 // Holds/Retriving SessionMangager object from Session
-                ISessionManager ISManager = (ISessionManager)currentContext.Session["SessionManager"];
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 // Get Current Instance of the MessageObject implementation       
-                IMessage IMsg = (IMessage)ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The message is stored within the message Stack Internally.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 

@@ -26,10 +26,8 @@ namespace recmodstk_
         {
             try
             {
-                IControl oControl = null;
-
                 // A null result leaves control lookup to the host.
-                return oControl;
+                return null;
             }
             catch (Exception oException)
             {
@@ -45,10 +43,8 @@ namespace recmodstk_
         {
             try
             {
-                string sDataItemValue = "";
-
                 // An empty string is the default value returned for every data item.
-                return sDataItemValue;
+                return "";
             }
             catch (Exception oException)
             {
@@ -88,10 +84,8 @@ namespace recmodstk_
         {
             try
             {
-                IGlobalVariable oVal = null;
-
                 // A null result means this extension supplies no global variable.
-                return oVal;
+                return null;
             }
             catch (Exception oException)
             {
@@ -124,9 +118,7 @@ namespace recmodstk_
             {
                 // A default of 1 tells the host that each data item has exactly one instance.
                 // Returning 0 instead would mean the item has no rows.
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception oException)
             {
@@ -219,11 +211,10 @@ namespace recmodstk_
 
         public string GetDisplayURL(string sTabName)
         {
-            string scode = "";
             try
             {
                 // An empty URL means this extension supplies no display URL for the tab.
-                return scode;
+                return "";
 
             }
             catch (Exception oException)
@@ -636,9 +627,7 @@ namespace recmodstk_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oControl = null;
-
-                return oControl;
+                return null;
             }
             catch (Exception oException)
             {
@@ -651,9 +640,7 @@ namespace recmodstk_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oControl = null;
-
-                return oControl;
+                return null;
             }
             catch (Exception oException)
             {
@@ -666,9 +653,7 @@ namespace recmodstk_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oControl = null;
-
-                return oControl;
+                return null;
             }
             catch (Exception oException)
             {
@@ -681,9 +666,7 @@ namespace recmodstk_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oControl = null;
-
-                return oControl;
+                return null;
             }
             catch (Exception oException)
             {
@@ -696,9 +679,7 @@ namespace recmodstk_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oControl = null;
-
-                return oControl;
+                return null;
             }
             catch (Exception oException)
             {
@@ -711,9 +692,7 @@ namespace recmodstk_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oControl = null;
-
-                return oControl;
+                return null;
             }
             catch (Exception oException)
             {
@@ -729,9 +708,7 @@ namespace recmodstk_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception oException)
             {
@@ -744,9 +721,7 @@ namespace recmodstk_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception oException)
             {
@@ -759,9 +734,7 @@ namespace recmodstk_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception oException)
             {
@@ -774,9 +747,7 @@ namespace recmodstk_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception oException)
             {
@@ -789,9 +760,7 @@ namespace recmodstk_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception oException)
             {
@@ -804,9 +773,7 @@ namespace recmodstk_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception oException)
             {
@@ -822,9 +789,7 @@ namespace recmodstk_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception oException)
             {
@@ -837,9 +802,7 @@ namespace recmodstk_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception oException)
             {
@@ -852,9 +815,7 @@ namespace recmodstk_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception oException)
             {
@@ -867,9 +828,7 @@ namespace recmodstk_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception oException)
             {
@@ -882,9 +841,7 @@ namespace recmodstk_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception oException)
             {
@@ -897,9 +854,7 @@ namespace recmodstk_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception oException)
             {
@@ -988,9 +943,7 @@ namespace recmodstk_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable oVal = null;
-
-                return oVal;
+                return null;
             }
             catch (Exception oException)
             {
@@ -1003,9 +956,7 @@ namespace recmodstk_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable oVal = null;
-
-                return oVal;
+                return null;
             }
             catch (Exception oException)
             {
@@ -1603,9 +1554,7 @@ namespace recmodstk_
         {
             try
             {
-                object returnValue = null;
-
-                return returnValue;
+                return null;
             }
             catch (Exception oException)
             {
@@ -1618,9 +1567,7 @@ namespace recmodstk_
         {
             try
             {
-                object returnValue = null;
-
-                return returnValue;
+                return null;
             }
             catch (Exception oException)
             {
@@ -1633,9 +1580,7 @@ namespace recmodstk_
         {
             try
             {
-                object returnValue = null;
-
-                return returnValue;
+                return null;
             }
             catch (Exception oException)
             {
@@ -1648,9 +1593,7 @@ namespace recmodstk_
         {
             try
             {
-                object returnValue = null;
-
-                return returnValue;
+                return null;
             }
             catch (Exception oException)
             {
@@ -1663,9 +1606,7 @@ namespace recmodstk_
         {
             try
             {
-                object returnValue = null;
-
-                return returnValue;
+                return null;
             }
             catch (Exception oException)
             {
@@ -1678,9 +1619,7 @@ namespace recmodstk_
         {
             try
             {
-                object returnValue = null;
-
-                return returnValue;
+                return null;
             }
             catch (Exception oException)
             {
@@ -1881,9 +1820,7 @@ namespace recmodstk_
         {
             try
             {
-                string scode = "";
-
-                return scode;
+                return "";
             }
             catch (Exception oException)
             {
@@ -1896,9 +1833,7 @@ namespace recmodstk_
         {
             try
             {
-                string scode = "";
-
-                return scode;
+                return "";
             }
             catch (Exception oException)
             {
@@ -1911,9 +1846,7 @@ namespace recmodstk_
         {
             try
             {
-                string scode = "";
-
-                return scode;
+                return "";
             }
             catch (Exception oException)
             {

@@ -1917,12 +1917,12 @@ namespace recmodstk_
                 // that slot holds something else, the cast or the lookup throws, and the empty
                 // catch below swallows it, so the error is silently lost.
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMessage = ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Records the error on the session's message list. The hook description goes in
                 // the third argument, the error number first, and the fixed "5" last. The empty
                 // argument and the "5" are passed as they stand for every error this class
                 // reports.
-                IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
             catch (Exception)
             {
